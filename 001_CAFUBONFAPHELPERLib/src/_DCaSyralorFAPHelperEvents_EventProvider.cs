@@ -28,7 +28,7 @@ namespace CAFUBONFAPHELPERLib {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)obj0;
         }
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // Stops the finalizer from repeating cleanup that Dispose already performed.
             GC.SuppressFinalize(this);
         }
