@@ -61,4 +61,18 @@ public class MsgServerEventsTests
         server.RaiseOnStatus("b", 0, 0);
         Assert.Equal(new[] { "second" }, calls);
     }
+
+    [Fact]
+    public void DisposeUnadvisesTheSinksStillAdvised()
+    {
+        events.OnStatus += (msg, protocol, type) => calls.Add("status");
+        events.OnSunrise += (province, person) => calls.Add("sunrise");
+
+        // The release of the connection point that follows the unadvises needs COM, which this
+        // platform lacks.
+        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)events).Dispose());
+        server.RaiseOnStatus("a", 0, 0);
+        server.RaiseOnSunrise(0, "b");
+        Assert.Empty(calls);
+    }
 }

@@ -537,8 +537,25 @@ namespace DAAXMSG2Lib
 
         public void Dispose()
         {
-            // Dispose only suppresses finalization; sinks are unadvised and the connection point
-            // released only through the remove accessors.
+            // Unadvises every sink still advised and releases the connection point, as the last
+            // remove does, under the same lock.
+            System.Threading.Monitor.Enter(this);
+
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IMsgServerEvents_SinkHelper tmp_sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(tmp_sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 
